@@ -1,0 +1,22 @@
+using System;
+using FactoryLayer;
+using InterfaceLayer;
+
+namespace CustomerUI
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            // Convert.ToInt16 throws FormatException on non-numeric input and OverflowException
+            // outside -32768..32767.
+            int ch = Convert.ToInt16(Console.ReadLine());
+            FactoryCustomer c = new FactoryCustomer();
+            // The factory's returned type decides how Validate behaves.
+            ICustomer fc = c.Create(ch);
+            fc.CustomerCode = Console.ReadLine();
+            fc.CustomerName = Console.ReadLine();
+            fc.Validate();
+        }
+    }
+}
