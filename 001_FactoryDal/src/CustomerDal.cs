@@ -1,0 +1,9 @@
+using InterfaceDal;
+using InterfaceLayer;
+
+namespace AdoNetDataAccessLayer
+{
+    public class CustomerDal : IDal<ICustomer>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using InterfaceDal;
+using InterfaceLayer;
+
+namespace EFDataLayer
+{
+    public class DalEf : IDal<ICustomer>
+    {
+    }
+}

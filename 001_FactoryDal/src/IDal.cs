@@ -1,0 +1,6 @@
+namespace InterfaceDal
+{
+    public interface IDal<T>
+    {
+    }
+}
