@@ -11,12 +11,12 @@ namespace CustomerUI
             // Convert.ToInt16 throws FormatException on non-numeric input and OverflowException
             // outside -32768..32767.
             int ch = Convert.ToInt16(Console.ReadLine());
-            FactoryCustomer c = new FactoryCustomer();
+            FactoryCustomer factory = new FactoryCustomer();
             // The factory's returned type decides how Validate behaves.
-            ICustomer fc = c.Create(ch);
-            fc.CustomerCode = Console.ReadLine();
-            fc.CustomerName = Console.ReadLine();
-            fc.Validate();
+            ICustomer customer = factory.Create(ch);
+            customer.CustomerCode = Console.ReadLine();
+            customer.CustomerName = Console.ReadLine();
+            customer.Validate();
         }
     }
 }
